@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using Microsoft.Office.Server.Search.Administration;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Administration;
-using Microsoft.SharePoint.WebPartPages;
 using Domino;
 
 namespace MOSS_Search_Admin
@@ -78,7 +76,7 @@ namespace MOSS_Search_Admin
                 // Create a database list
                 int actualNotesDB = 1;
                 //first item
-                listNotesDB.Items.Add(dbDirectory.GetFirstDatabase(DB_TYPES.DATABASE).FileName);
+                listNotesDB.Items.Add(dbDirectory.GetFirstDatabase(DB_TYPES.DATABASE).FilePath);
                 //loop from all remaining databases
                 Domino.NotesDatabase tempNotesDatabase = dbDirectory.GetNextDatabase();
                 // GetNextDatabase returns null after the last database, which ends the loop.
