@@ -14,12 +14,15 @@ namespace MOSS_Search_Admin.Tests
         /// </summary>
         private static frmAddContentSource Open(Session session, string tab)
         {
-            frmMain main = session.Main();
-            Session.Click(main, "btnGetCS");
-            Session.Click(main, "btnAddCS");
+            Session.Click(session.Loaded(), "btnAddCS");
             frmAddContentSource add = Session.Opened<frmAddContentSource>();
-            Session.Control<TabControl>(add, "tabAddCS").SelectedTab = Session.Control<TabPage>(add, tab);
+            Show(add, tab);
             return add;
+        }
+
+        private static void Show(frmAddContentSource add, string tab)
+        {
+            Session.Control<TabControl>(add, "tabAddCS").SelectedTab = Session.Control<TabPage>(add, tab);
         }
 
         private static void Type(Form form, string textBox, string text)
@@ -49,21 +52,21 @@ namespace MOSS_Search_Admin.Tests
                 Assert.Equal("Kind=\"SharePointContentSource\" SharePointCrawlBehavior=\"CrawlSites\" http://intranet.example/ sps3://intranet.example/",
                              Created(session, "Intranet"));
 
-                Session.Control<TabControl>(add, "tabAddCS").SelectedTab = Session.Control<TabPage>(add, "tabAddWeb");
+                Show(add, "tabAddWeb");
                 Type(add, "txtWebCS", "Partners");
                 Type(add, "txtWebsite", "http://partner.example/");
                 Session.Click(add, "btnAddWebCS");
                 Assert.Equal("Kind=\"WebContentSource\" MaxPageEnumerationDepth=\"9999\" MaxSiteEnumerationDepth=\"0\" http://partner.example/",
                              Created(session, "Partners"));
 
-                Session.Control<TabControl>(add, "tabAddCS").SelectedTab = Session.Control<TabPage>(add, "tabAddFS");
+                Show(add, "tabAddFS");
                 Type(add, "txtFSCS", "Archive");
                 Type(add, "txtFileShare", "file://fileserver.example/archive");
                 Session.Click(add, "btnAddFSCS");
                 Assert.Equal("Kind=\"FileShareContentSource\" FollowDirectories=\"true\" file://fileserver.example/archive",
                              Created(session, "Archive"));
 
-                Session.Control<TabControl>(add, "tabAddCS").SelectedTab = Session.Control<TabPage>(add, "tabAddCustomCS");
+                Show(add, "tabAddCustomCS");
                 Type(add, "txtCustomCSName", "Catalogue");
                 Type(add, "txtCustomCS", "http://catalogue.example/");
                 Session.Click(add, "btnAddCustomCS");

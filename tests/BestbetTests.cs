@@ -16,9 +16,7 @@ namespace MOSS_Search_Admin.Tests
         /// </summary>
         private static frmBestbet Open(Session session)
         {
-            frmMain main = session.Main();
-            Session.Click(main, "btnGetCS");
-            Session.Click(main, "btnBestbets");
+            Session.Click(session.Loaded(), "btnBestbets");
             return Session.Opened<frmBestbet>();
         }
 

@@ -12,19 +12,12 @@ namespace MOSS_Search_Admin.Tests
         private const string Website = "Company website";
         private const string Shares = "Department shares";
 
-        private static frmMain Loaded(Session session)
-        {
-            frmMain main = session.Main();
-            Session.Click(main, "btnGetCS");
-            return main;
-        }
-
         [Fact]
         public void Get_lists_the_content_sources_of_the_site()
         {
             using (Session session = new Session())
             {
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
 
                 Assert.Equal(new[] { Sites, Website, Shares }, Session.Items(main, "listCS"));
                 Assert.Empty(session.Dialogs);
@@ -36,7 +29,7 @@ namespace MOSS_Search_Admin.Tests
         {
             using (Session session = new Session())
             {
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
                 Session.Control<TextBox>(main, "txtSPSite").Text = "http://unknown.example";
                 Session.Click(main, "btnGetCS");
 
@@ -56,7 +49,7 @@ namespace MOSS_Search_Admin.Tests
         {
             using (Session session = new Session())
             {
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
 
                 Session.Select(main, "listCS", Website);
                 Session.Click(main, "btnDeleteCS");
@@ -79,7 +72,7 @@ namespace MOSS_Search_Admin.Tests
         {
             using (Session session = new Session())
             {
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
                 Session.Select(main, "listCS", Sites);
                 Session.Click(main, "btnSchedule");
                 frmSchedule schedule = Session.Opened<frmSchedule>();
@@ -113,7 +106,7 @@ namespace MOSS_Search_Admin.Tests
         {
             using (Session session = new Session())
             {
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
                 int begin = Math.Max(2026, DateTime.Now.Year);
 
                 Session.Click(main, "btnSuspendSchedules");
@@ -150,7 +143,7 @@ namespace MOSS_Search_Admin.Tests
                 });
                 Func<int[]> years = () => session.Site.Descendants("ContentSource").Elements().Where(e => e.Name != "StartAddress")
                                                   .Select(e => (int)e.Attribute("BeginYear")).ToArray();
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
 
                 Session.Click(main, "btnSuspendSchedules");
                 Assert.Equal(new[] { now + 10, now + 10, now + 1, now + 9 }, years());
@@ -179,7 +172,7 @@ namespace MOSS_Search_Admin.Tests
         {
             using (Session session = new Session())
             {
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
                 Session.Select(main, "listCS", Website);
                 Func<string> status = () => (string)session.Source(Website).Attribute("CrawlStatus");
 
@@ -206,7 +199,7 @@ namespace MOSS_Search_Admin.Tests
         {
             using (Session session = new Session())
             {
-                frmMain main = Loaded(session);
+                frmMain main = session.Loaded();
                 Session.Select(main, "listCS", Website);
                 string notCrawling = ": Content source not in a crawling stat.";
                 string notPaused = ": Content source not in a pause stat.";

@@ -71,6 +71,16 @@ namespace MOSS_Search_Admin.Tests
             return main;
         }
 
+        /// <summary>
+        /// The main window after its Get button has loaded the site in its address box.
+        /// </summary>
+        public frmMain Loaded()
+        {
+            frmMain main = Main();
+            Click(main, "btnGetCS");
+            return main;
+        }
+
         public static T Opened<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Last();
