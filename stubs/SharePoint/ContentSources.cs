@@ -19,7 +19,6 @@ namespace Microsoft.Office.Server.Search.Administration
 
     public enum SharePointCrawlBehavior
     {
-        CrawlVirtualServers,
         CrawlSites
     }
 
@@ -178,7 +177,7 @@ namespace Microsoft.Office.Server.Search.Administration
 
         public SharePointCrawlBehavior SharePointCrawlBehavior
         {
-            get { return (SharePointCrawlBehavior)Enum.Parse(typeof(SharePointCrawlBehavior), Get("SharePointCrawlBehavior") ?? "CrawlVirtualServers"); }
+            get { return (SharePointCrawlBehavior)Enum.Parse(typeof(SharePointCrawlBehavior), Get("SharePointCrawlBehavior")); }
             set { Set("SharePointCrawlBehavior", value); }
         }
     }

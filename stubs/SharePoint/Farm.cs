@@ -46,7 +46,7 @@ namespace Microsoft.SharePoint
         /// </summary>
         internal XElement FindSite(string url)
         {
-            new Uri(url);
+            new Uri(url); // a malformed address throws UriFormatException
             foreach (XElement site in document.Root.Elements("Site"))
             {
                 if (string.Equals(((string)site.Attribute("Url")).TrimEnd('/'), url.TrimEnd('/'), StringComparison.OrdinalIgnoreCase))
