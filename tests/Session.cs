@@ -114,6 +114,10 @@ namespace MOSS_Search_Admin.Tests
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
         }
 
+        /// <summary>
+        /// Mono's message box keeps its text and buttons in private fields; any other dialog is
+        /// answered with its AcceptButton.
+        /// </summary>
         private void AnswerDialog(object sender, EventArgs e)
         {
             foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
