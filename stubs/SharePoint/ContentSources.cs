@@ -120,12 +120,12 @@ namespace Microsoft.Office.Server.Search.Administration
 
         public void StartFullCrawl()
         {
-            SetCrawlStatus(CrawlStatus.CrawlingFull);
+            SetAndSave("CrawlStatus", CrawlStatus.CrawlingFull);
         }
 
         public void StartIncrementalCrawl()
         {
-            SetCrawlStatus(CrawlStatus.CrawlingIncremental);
+            SetAndSave("CrawlStatus", CrawlStatus.CrawlingIncremental);
         }
 
         /// <summary>
@@ -134,23 +134,17 @@ namespace Microsoft.Office.Server.Search.Administration
         public void PauseCrawl()
         {
             Set("PausedCrawl", CrawlStatus);
-            SetCrawlStatus(CrawlStatus.Paused);
+            SetAndSave("CrawlStatus", CrawlStatus.Paused);
         }
 
         public void ResumeCrawl()
         {
-            SetCrawlStatus((CrawlStatus)Enum.Parse(typeof(CrawlStatus), Get("PausedCrawl")));
+            SetAndSave("CrawlStatus", (CrawlStatus)Enum.Parse(typeof(CrawlStatus), Get("PausedCrawl")));
         }
 
         public void StopCrawl()
         {
-            SetCrawlStatus(CrawlStatus.Idle);
-        }
-
-        private void SetCrawlStatus(CrawlStatus status)
-        {
-            Set("CrawlStatus", status);
-            Farm.Save();
+            SetAndSave("CrawlStatus", CrawlStatus.Idle);
         }
     }
 

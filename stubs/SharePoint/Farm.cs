@@ -88,6 +88,12 @@ namespace Microsoft.SharePoint
             Element.SetAttributeValue(name, value);
         }
 
+        internal void SetAndSave(string name, object value)
+        {
+            Set(name, value);
+            Farm.Save();
+        }
+
         internal void Remove()
         {
             Element.Remove();
@@ -120,11 +126,19 @@ namespace Microsoft.SharePoint
         }
 
         /// <summary>
+        /// The element whose attribute holds this value, ignoring case, or null.
+        /// </summary>
+        private XElement Match(string attribute, string value)
+        {
+            return Items.FirstOrDefault(e => string.Equals((string)e.Attribute(attribute), value, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
         /// The item whose attribute holds this value, ignoring case; it throws when there is none.
         /// </summary>
         internal T Find(string attribute, string value)
         {
-            XElement item = Items.FirstOrDefault(e => string.Equals((string)e.Attribute(attribute), value, StringComparison.OrdinalIgnoreCase));
+            XElement item = Match(attribute, value);
             if (item == null)
                 throw new KeyNotFoundException("No " + itemName + " with " + attribute + " \"" + value + "\" was found.");
             return Wrap(item);
@@ -137,7 +151,7 @@ namespace Microsoft.SharePoint
         {
             if (string.IsNullOrEmpty(value))
                 throw new ArgumentException("The " + itemName + " needs a " + key + ".");
-            if (Items.Any(e => string.Equals((string)e.Attribute(key), value, StringComparison.OrdinalIgnoreCase)))
+            if (Match(key, value) != null)
                 throw new ArgumentException("A " + itemName + " with " + key + " \"" + value + "\" already exists.");
             XElement item = new XElement(itemName, new XAttribute(key, value), attributes);
             Parent.Add(item);

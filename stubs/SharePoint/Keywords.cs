@@ -113,12 +113,6 @@ namespace Microsoft.Office.Server.Search.Administration
         {
             return XmlConvert.ToDateTime(Get(name), XmlDateTimeSerializationMode.RoundtripKind);
         }
-
-        private void SetAndSave(string name, object value)
-        {
-            Set(name, value);
-            Farm.Save();
-        }
     }
 
     public class SynonymCollection : FarmCollection<Synonym>
