@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -35,9 +36,10 @@ namespace MOSS_Search_Admin
 
             try
             {
-                // KeyInit already shows its own message and returns null on failure, so the
-                // foreach here then throws and a second message appears.
+                // KeyInit already shows its own message and returns null on failure, and the list
+                // then stays empty.
                 kc = KeyInit();
+                if (kc == null) return;
                 foreach (Keyword k in kc)
                 {
                     lstKeywords.Items.Add(k.Term);
@@ -124,7 +126,9 @@ namespace MOSS_Search_Admin
             try
             {
                 // Only the first best bet fills the title and description boxes; with no best bets
-                // they keep the text of the previous keyword.
+                // they are empty.
+                txtTitle.Text = "";
+                txtContent.Text = "";
                 int i = 0;
                 foreach (BestBet bb in kc[keyterm].BestBets)
                 {
@@ -210,15 +214,17 @@ namespace MOSS_Search_Admin
         /// <param name="e"></param>
         private void btnRemoveBB_Click(object sender, EventArgs e)
         {
-            // Both list boxes need a selection here; a SelectedIndex of -1 makes the indexer
-            // throw.
-            string keyterm = lstKeywords.Items[lstKeywords.SelectedIndex].ToString();
-            string sbestbet = lstBestbets.Items[lstBestbets.SelectedIndex].ToString();
+            // Both list boxes need a selection here; without one nothing is removed.
+            if (lstKeywords.SelectedIndex != -1 && lstBestbets.SelectedIndex != -1)
+            {
+                string keyterm = lstKeywords.Items[lstKeywords.SelectedIndex].ToString();
+                string sbestbet = lstBestbets.Items[lstBestbets.SelectedIndex].ToString();
 
-            RemoveBestbet(keyterm, sbestbet);
-            lstBestbets.Items.Clear();
-            // The list is refilled from the server collection so it reflects the removal.
-            readBestbets(keyterm);
+                RemoveBestbet(keyterm, sbestbet);
+                lstBestbets.Items.Clear();
+                // The list is refilled from the server collection so it reflects the removal.
+                readBestbets(keyterm);
+            }
 
         }
 
@@ -249,14 +255,18 @@ namespace MOSS_Search_Admin
         /// <param name="e"></param>
         private void lstBestbets_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Fires also when the list is cleared or refilled, when SelectedIndex can be -1.
-            string keyterm = lstKeywords.Items[lstKeywords.SelectedIndex].ToString();
-            string sbestbet = lstBestbets.Items[lstBestbets.SelectedIndex].ToString();
-            Uri bestbet = new Uri(sbestbet);
-            BestBetCollection bbs = kc[keyterm].BestBets;
-            BestBet bb = bbs[bestbet];
-            txtTitle.Text = bb.Title;
-            txtContent.Text = bb.Description;
+            // Fires also when the list is cleared or refilled, when SelectedIndex can be -1, and
+            // the keyword list can have no selection after a keyword is removed.
+            if (lstKeywords.SelectedIndex != -1 && lstBestbets.SelectedIndex != -1)
+            {
+                string keyterm = lstKeywords.Items[lstKeywords.SelectedIndex].ToString();
+                string sbestbet = lstBestbets.Items[lstBestbets.SelectedIndex].ToString();
+                Uri bestbet = new Uri(sbestbet);
+                BestBetCollection bbs = kc[keyterm].BestBets;
+                BestBet bb = bbs[bestbet];
+                txtTitle.Text = bb.Title;
+                txtContent.Text = bb.Description;
+            }
         }
 
         /// <summary>
@@ -284,52 +294,57 @@ namespace MOSS_Search_Admin
         {
             // Layout written: root/Keywords holds each Keyword element followed by its BestBet
             // elements as siblings, not children; RestoreKeywords depends on that order.
-            XmlTextWriter write = new XmlTextWriter(filepath, Encoding.UTF8);
-            write.WriteStartDocument();
-            write.WriteStartElement("root");
-            write.WriteStartElement("Keywords");
-            foreach (Keyword keys in kc)
+            // KeyInit has shown the error when the window holds no keywords; no file is written.
+            if (kc == null) return;
+            // The writer is closed also when writing a keyword fails.
+            using (XmlTextWriter write = new XmlTextWriter(filepath, Encoding.UTF8))
             {
-                write.WriteStartElement("Keyword");
-                write.WriteAttributeString("Term", keys.Term);
-                // Dates are written with the current culture's format and read back with
-                // Convert.ToDateTime, which also uses the current culture, so the file is read in
-                // the same culture it was written in.
-                write.WriteAttributeString("ReviewDate", keys.ReviewDate.ToString());
-                write.WriteAttributeString("StartDate", keys.StartDate.ToString());
-                write.WriteAttributeString("EndDate", keys.EndDate.ToString());
-                write.WriteAttributeString("Definition", keys.Definition);
-                write.WriteAttributeString("Contact", keys.Contact);
-                // Synonyms are numbered from 1 and must come after the six fixed attributes,
-                // because RestoreKeywords reads them by position from index 6.
-                int i = 0;
-                foreach (Synonym synKey in keys.Synonyms)
+                write.WriteStartDocument();
+                write.WriteStartElement("root");
+                write.WriteStartElement("Keywords");
+                foreach (Keyword keys in kc)
                 {
-                    i++;
-                    write.WriteAttributeString("Synonym" + i.ToString(), synKey.Term);
+                    write.WriteStartElement("Keyword");
+                    write.WriteAttributeString("Term", keys.Term);
+                    // Dates are written with the current culture's format and read back with
+                    // Convert.ToDateTime, which also uses the current culture, so the file is read in
+                    // the same culture it was written in.
+                    write.WriteAttributeString("ReviewDate", keys.ReviewDate.ToString());
+                    write.WriteAttributeString("StartDate", keys.StartDate.ToString());
+                    write.WriteAttributeString("EndDate", keys.EndDate.ToString());
+                    write.WriteAttributeString("Definition", keys.Definition);
+                    write.WriteAttributeString("Contact", keys.Contact);
+                    // Synonyms are numbered from 1 and must come after the six fixed attributes,
+                    // because RestoreKeywords reads them by position from index 6.
+                    int i = 0;
+                    foreach (Synonym synKey in keys.Synonyms)
+                    {
+                        i++;
+                        write.WriteAttributeString("Synonym" + i.ToString(), synKey.Term);
+                    }
+                    // Closes Keyword before the best bets, so each BestBet follows its keyword rather
+                    // than nesting in it.
+                    write.WriteEndElement();
+
+                    foreach (BestBet bb in keys.BestBets)
+                    {
+                        write.WriteStartElement("BestBet");
+                        write.WriteAttributeString("Title", bb.Title);
+                        write.WriteAttributeString("Description", bb.Description);
+                        write.WriteAttributeString("Url", bb.Url.ToString());
+                        write.WriteEndElement();
+                    }
                 }
-                // Closes Keyword before the best bets, so each BestBet follows its keyword rather
-                // than nesting in it.
+
+                // Closes Keywords.
                 write.WriteEndElement();
 
-                foreach (BestBet bb in keys.BestBets)
-                {
-                    write.WriteStartElement("BestBet");
-                    write.WriteAttributeString("Title", bb.Title);
-                    write.WriteAttributeString("Description", bb.Description);
-                    write.WriteAttributeString("Url", bb.Url.ToString());
-                    write.WriteEndElement();
-                }
+                // Closes root.
+                write.WriteEndElement();
+                write.WriteEndDocument();
+
+                write.Close();
             }
-
-            // Closes Keywords.
-            write.WriteEndElement();
-
-            // Closes root.
-            write.WriteEndElement();
-            write.WriteEndDocument();
-
-            write.Close();
 
         }
 
@@ -380,45 +395,55 @@ namespace MOSS_Search_Admin
             // Reloads the collection from the server so keywords are created against the current
             // state.
             kc = KeyInit();
+            // KeyInit has shown the error when it returns null.
+            if (kc == null) return;
             string term = "";
-            XmlTextReader read = new XmlTextReader(filepath);
-            // With no resolver, DTDs and external entities in the file are not fetched.
-            read.XmlResolver = null;
-            int cntr = 0;
-            while (read.Read())
+            // A keyword that the site still holds is kept as it is, without the synonyms and best
+            // bets of the file.
+            bool kept = false;
+            // The reader is closed also when a keyword can't be created.
+            using (XmlTextReader read = new XmlTextReader(filepath))
             {
-                if (read.NodeType == XmlNodeType.Element)
+                // With no resolver, DTDs and external entities in the file are not fetched.
+                read.XmlResolver = null;
+                int cntr = 0;
+                while (read.Read())
                 {
-                    if (read.Name == "Keyword")
+                    if (read.NodeType == XmlNodeType.Element)
                     {
-                        // term stays set after the Keyword element so that following BestBet
-                        // elements attach to it; a BestBet before any Keyword uses the empty term.
-                        term = read.GetAttribute("Term");
-                        // The keyword is created with only the start date; the other fields are
-                        // set on the new entry by term.
-                        kc.Create(term, Convert.ToDateTime(read.GetAttribute("StartDate")));
-                        kc[term].Contact = read.GetAttribute("Contact");
-                        kc[term].Definition = read.GetAttribute("Definition");
-                        kc[term].EndDate = Convert.ToDateTime(read.GetAttribute("EndDate"));
-                        kc[term].ReviewDate = Convert.ToDateTime(read.GetAttribute("ReviewDate"));
-                        cntr = read.AttributeCount;
-                        if (cntr > 5)
+                        if (read.Name == "Keyword")
                         {
-                            // Attributes 0-5 are the fixed fields, so synonyms start at index 6:
-                            // with 8 attributes, i runs 1 and 2 and reads indices 6 and 7.
-                            for (int i = 1; i < cntr - 5; i++)
+                            // term stays set after the Keyword element so that following BestBet
+                            // elements attach to it; a BestBet before any Keyword uses the empty term.
+                            term = read.GetAttribute("Term");
+                            kept = kc.Any(k => string.Equals(k.Term, term, StringComparison.OrdinalIgnoreCase));
+                            if (kept) continue;
+                            // The keyword is created with only the start date; the other fields are
+                            // set on the new entry by term.
+                            kc.Create(term, Convert.ToDateTime(read.GetAttribute("StartDate")));
+                            kc[term].Contact = read.GetAttribute("Contact");
+                            kc[term].Definition = read.GetAttribute("Definition");
+                            kc[term].EndDate = Convert.ToDateTime(read.GetAttribute("EndDate"));
+                            kc[term].ReviewDate = Convert.ToDateTime(read.GetAttribute("ReviewDate"));
+                            cntr = read.AttributeCount;
+                            if (cntr > 5)
                             {
-                                kc[term].Synonyms.Create(read.GetAttribute(5 + i));
+                                // Attributes 0-5 are the fixed fields, so synonyms start at index 6:
+                                // with 8 attributes, i runs 1 and 2 and reads indices 6 and 7.
+                                for (int i = 1; i < cntr - 5; i++)
+                                {
+                                    kc[term].Synonyms.Create(read.GetAttribute(5 + i));
+                                }
                             }
                         }
-                    }
-                    else
-                    {
-
-                        if (read.Name == "BestBet")
+                        else
                         {
-                            Uri url = new Uri(read.GetAttribute("Url"));
-                            kc[term].BestBets.Create(read.GetAttribute("Title"), read.GetAttribute("Description"), url);
+
+                            if (read.Name == "BestBet" && !kept)
+                            {
+                                Uri url = new Uri(read.GetAttribute("Url"));
+                                kc[term].BestBets.Create(read.GetAttribute("Title"), read.GetAttribute("Description"), url);
+                            }
                         }
                     }
                 }

@@ -46,13 +46,13 @@ namespace MOSS_Search_Admin
 
         /// <summary>
         /// The add window receives the address currently in the text box, which may differ from the
-        /// one last loaded.
+        /// one last loaded; strURL keeps the loaded one, which the list shows.
         /// </summary>
         private void btnAddCS_Click(object sender, EventArgs e)
         {
             if (inited) {
-                strURL = txtSPSite.Text;
-                frmAddContentSource frm = new frmAddContentSource(strURL);
+                string strSiteURL = txtSPSite.Text;
+                frmAddContentSource frm = new frmAddContentSource(strSiteURL);
                 frm.Show();            
             }
             else
@@ -89,9 +89,8 @@ namespace MOSS_Search_Admin
                         }
                         catch (Exception ex)
                         {
-                            // A failed delete is written only to the console; the user gets no
-                            // message and the list is not rebuilt.
-                            Console.WriteLine(ex.ToString());
+                            // A failed delete is shown to the user; the list is not rebuilt.
+                            MessageBox.Show("Error caught.\n============\n" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
                 }
@@ -121,7 +120,7 @@ namespace MOSS_Search_Admin
                             }
                             catch (Exception ex)
                             {
-                                Console.WriteLine(ex.ToString());
+                                MessageBox.Show("Error caught.\n============\n" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                     }
@@ -167,7 +166,7 @@ namespace MOSS_Search_Admin
         {
             if (inited)
             {
-                strURL = txtSPSite.Text;
+                string strSiteURL = txtSPSite.Text;
                 // Schedule needs exactly one selected item; with several selected, SelectedItem
                 // gives the first.
                 if (listCS.SelectedItem == null)
@@ -176,7 +175,7 @@ namespace MOSS_Search_Admin
                     return;
                 }
                 string source = listCS.SelectedItem.ToString();
-                frmSchedule frm = new frmSchedule(strURL, source);
+                frmSchedule frm = new frmSchedule(strSiteURL, source);
                 frm.Show();
             }
             else
@@ -185,25 +184,32 @@ namespace MOSS_Search_Admin
         }
 
         /// <summary>
-        /// Deletes whatever rule sits at index 0 of the crawl rules, after an OK/Cancel prompt.
-        /// This handler does not check inited, and with no rules the indexer throws outside any try
-        /// block.
+        /// Deletes whatever rule sits at index 0 of the crawl rules of the site in the text box,
+        /// after an OK/Cancel prompt. This handler does not check inited; with no rules or a wrong
+        /// address the error is shown.
         /// </summary>
         private void btnRemoveCrawlRule_Click(object sender, EventArgs e)
         {
             if (DialogResult.Cancel == MessageBox.Show("Are you sure you want to delete the top one crawl rule?", "WARNING", MessageBoxButtons.OKCancel))
                 return;
 
-            strURL = txtSPSite.Text;
-            SearchContext mySc;
-            using (SPSite siteCollection = new SPSite(strURL))
+            try
             {
-                mySc = SearchContext.GetContext(siteCollection);
-            }
+                string strSiteURL = txtSPSite.Text;
+                SearchContext mySc;
+                using (SPSite siteCollection = new SPSite(strSiteURL))
+                {
+                    mySc = SearchContext.GetContext(siteCollection);
+                }
 
-            Content content = new Content(mySc);
-            CrawlRuleCollection rules = content.CrawlRules;
-            rules[0].Delete();
+                Content content = new Content(mySc);
+                CrawlRuleCollection rules = content.CrawlRules;
+                rules[0].Delete();
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show("Error caught.\n============\n" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
 
         }
 
@@ -219,16 +225,16 @@ namespace MOSS_Search_Admin
         {
             try
             {
-                // sspInit runs with the address from the last load or action, before the text box
-                // is read on the next line, so sources reflect the earlier address.
+                // sspInit runs with the address of the last load, which the list shows; the text
+                // box is read on the next line.
                 ContentSourceCollection sources = sspInit(strURL);
 
-                strURL = txtSPSite.Text;
+                string strSiteURL = txtSPSite.Text;
                 // With nothing selected this throws, and the catch writes the message to the log
                 // list.
                 string contentSourceName = listCS.SelectedItem.ToString();
                 SearchContext mySc;
-                using (SPSite siteCollection = new SPSite(strURL))
+                using (SPSite siteCollection = new SPSite(strSiteURL))
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
@@ -260,10 +266,10 @@ namespace MOSS_Search_Admin
             {
                 ContentSourceCollection sources = sspInit(strURL);
 
-                strURL = txtSPSite.Text;
+                string strSiteURL = txtSPSite.Text;
                 string contentSourceName = listCS.SelectedItem.ToString();
                 SearchContext mySc;
-                using (SPSite siteCollection = new SPSite(strURL))
+                using (SPSite siteCollection = new SPSite(strSiteURL))
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
@@ -295,10 +301,10 @@ namespace MOSS_Search_Admin
             {
                 ContentSourceCollection sources = sspInit(strURL);
 
-                strURL = txtSPSite.Text;
+                string strSiteURL = txtSPSite.Text;
                 string contentSourceName = listCS.SelectedItem.ToString();
                 SearchContext mySc;
-                using (SPSite siteCollection = new SPSite(strURL))
+                using (SPSite siteCollection = new SPSite(strSiteURL))
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
@@ -322,19 +328,19 @@ namespace MOSS_Search_Admin
         }
 
         /// <summary>
-        /// Unlike start and pause, this handler reads the text box before sspInit, so the same
-        /// address is used throughout. Resume is only sent to a paused source.
+        /// Like start and pause, this handler takes the sources of the last load, which the list
+        /// shows. Resume is only sent to a paused source.
         /// </summary>
         private void btnResumeCrawl_Click(object sender, EventArgs e)
         {
             try
             {
-                strURL = txtSPSite.Text;
+                string strSiteURL = txtSPSite.Text;
                 ContentSourceCollection sources = sspInit(strURL);
 
                 string contentSourceName = listCS.SelectedItem.ToString();
                 SearchContext mySc;
-                using (SPSite siteCollection = new SPSite(strURL))
+                using (SPSite siteCollection = new SPSite(strSiteURL))
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
@@ -364,12 +370,12 @@ namespace MOSS_Search_Admin
         {
             try
             {
-                strURL = txtSPSite.Text;
+                string strSiteURL = txtSPSite.Text;
                 ContentSourceCollection sources = sspInit(strURL);
 
                 string contentSourceName = listCS.SelectedItem.ToString();
                 SearchContext mySc;
-                using (SPSite siteCollection = new SPSite(strURL))
+                using (SPSite siteCollection = new SPSite(strSiteURL))
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
@@ -405,7 +411,7 @@ namespace MOSS_Search_Admin
 
         /// <summary>
         /// Restores every schedule that Suspend moved forward, across all content sources at the
-        /// last used address.
+        /// last loaded address.
         /// </summary>
         private void btnUnpause_Click(object sender, EventArgs e)
         {
@@ -500,16 +506,15 @@ namespace MOSS_Search_Admin
         }
 
         /// <summary>
-        /// Undoes Suspend by taking ten years off BeginYear, but only when BeginYear is at least
-        /// ten years past the current year. A schedule suspended in an earlier year can fall below
-        /// that mark and then stays unchanged. Example: 2020 restored in 2010 becomes 2010;
-        /// restored in 2011 it stays 2020.
+        /// Undoes Suspend by taking ten years off BeginYear, when BeginYear is more than one year
+        /// past the current year. Example: 2020 restored in 2010 or in 2011 becomes 2010. A
+        /// schedule that begins next year is taken as a real one and left alone.
         /// </summary>
         private void Unsuspend(Schedule schedToChange)
         {
-            // This threshold is how a suspended schedule is recognised; it must keep matching the
-            // +10 in Suspend.
-            if (schedToChange.BeginYear >= DateTime.Now.Year + 10)
+            // This threshold is how a suspended schedule is recognised: Suspend put it ten years
+            // past the year it ran in, which may be an earlier year than this one.
+            if (schedToChange.BeginYear > DateTime.Now.Year + 1)
             {
                 schedToChange.BeginYear = schedToChange.BeginYear - 10;
             }
@@ -523,9 +528,9 @@ namespace MOSS_Search_Admin
         {
             if (inited)
             {
-                strURL = txtSPSite.Text;
+                string strSiteURL = txtSPSite.Text;
 
-                frmBestbet frm = new frmBestbet(strURL);
+                frmBestbet frm = new frmBestbet(strSiteURL);
                 frm.Show();
             }
             else

@@ -62,6 +62,10 @@ namespace MOSS_Search_Admin.Tests
 
                 Assert.Equal(new[] { "expenses" }, Session.Items(bestbets, "lstKeywords"));
                 Assert.Equal(new[] { "expenses" }, session.Site.Elements("Keyword").Select(k => (string)k.Attribute("Term")));
+
+                // The removed keyword's best bets are still listed, with no keyword selected.
+                Session.Select(bestbets, "lstBestbets", Policy);
+                Assert.Empty(session.Dialogs);
             }
         }
 
@@ -71,7 +75,11 @@ namespace MOSS_Search_Admin.Tests
             using (Session session = new Session())
             {
                 frmBestbet bestbets = Open(session);
+                Session.Click(bestbets, "btnRemoveBB");
                 Session.Select(bestbets, "lstKeywords", "holiday");
+                Session.Click(bestbets, "btnRemoveBB");
+                Assert.Equal(new[] { Policy, Calendar }, Session.Items(bestbets, "lstBestbets"));
+
                 Session.Select(bestbets, "lstBestbets", Policy);
                 Session.Click(bestbets, "btnRemoveBB");
 
@@ -103,6 +111,32 @@ namespace MOSS_Search_Admin.Tests
                 Session.Call(bestbets, "RestoreKeywords", backup);
                 Assert.Equal(new[] { "holiday", "expenses" }, Session.Items(bestbets, "lstKeywords"));
                 Assert.Equal(keywords, string.Concat(session.Site.Elements("Keyword")));
+                new FileStream(backup, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+
+                // Keywords that the site still holds are kept as they are.
+                Session.Call(bestbets, "RestoreKeywords", backup);
+                Assert.Equal(keywords, string.Concat(session.Site.Elements("Keyword")));
+                Assert.Single(session.Dialogs);
+            }
+        }
+
+        [Fact]
+        public void On_an_unknown_address_the_error_shows_once_and_backup_and_restore_do_nothing()
+        {
+            using (Session session = new Session())
+            {
+                string backup = Path.Combine(session.Folder, "backup.xml");
+                frmMain main = session.Loaded();
+                Session.Control<TextBox>(main, "txtSPSite").Text = "http://unknown.example";
+                Session.Click(main, "btnBestbets");
+                frmBestbet bestbets = Session.Opened<frmBestbet>();
+                Assert.Single(session.Dialogs);
+
+                Session.Call(bestbets, "BackupKeywords", backup);
+                Session.Call(bestbets, "RestoreKeywords", Path.Combine(session.Folder, "farm.xml"));
+                Assert.False(File.Exists(backup));
+                Assert.Equal(2, session.Dialogs.Count);
+                Assert.Equal(2, session.Site.Elements("Keyword").Count());
             }
         }
     }

@@ -50,6 +50,9 @@ namespace MOSS_Search_Admin.Tests
             using (Session session = new Session())
             {
                 frmMain main = session.Loaded();
+                // The list stays the loaded site's after another address is typed and Add opens it.
+                Session.Control<TextBox>(main, "txtSPSite").Text = "http://unknown.example";
+                Session.Click(main, "btnAddCS");
 
                 Session.Select(main, "listCS", Website);
                 Session.Click(main, "btnDeleteCS");
@@ -125,7 +128,7 @@ namespace MOSS_Search_Admin.Tests
         }
 
         [Fact]
-        public void Suspend_moves_only_begin_years_up_to_now_and_unsuspend_only_those_ten_or_more_years_ahead()
+        public void Suspend_moves_only_begin_years_up_to_now_and_unsuspend_only_those_more_than_a_year_ahead()
         {
             using (Session session = new Session())
             {
@@ -137,7 +140,7 @@ namespace MOSS_Search_Admin.Tests
                     sources[0].Element("IncrementalCrawlSchedule").SetAttributeValue("BeginYear", now);
                     sources[1].Add(new XElement(sources[0].Element("FullCrawlSchedule")));
                     sources[1].Element("FullCrawlSchedule").SetAttributeValue("BeginYear", now + 1);
-                    // Suspended in an earlier year: now only nine years ahead.
+                    // Suspended last year: now nine years ahead.
                     sources[2].Add(new XElement(sources[0].Element("FullCrawlSchedule")));
                     sources[2].Element("FullCrawlSchedule").SetAttributeValue("BeginYear", now + 9);
                 });
@@ -149,7 +152,7 @@ namespace MOSS_Search_Admin.Tests
                 Assert.Equal(new[] { now + 10, now + 10, now + 1, now + 9 }, years());
 
                 Session.Click(main, "btnUnsuspendSchedules");
-                Assert.Equal(new[] { now, now, now + 1, now + 9 }, years());
+                Assert.Equal(new[] { now, now, now + 1, now - 1 }, years());
             }
         }
 
@@ -164,6 +167,11 @@ namespace MOSS_Search_Admin.Tests
                 Assert.Equal("WARNING: Are you sure you want to delete the top one crawl rule?", session.Dialogs.Single());
                 Assert.Equal(new[] { "file://fileserver.example/departments/archive/*" },
                              session.Site.Elements("CrawlRule").Select(r => (string)r.Attribute("Path")));
+
+                Session.Click(main, "btnRemoveCrawlRule");
+                Session.Click(main, "btnRemoveCrawlRule");
+                Assert.Empty(session.Site.Elements("CrawlRule"));
+                Assert.StartsWith("Error: Error caught.", session.Dialogs.Last());
             }
         }
 
