@@ -76,7 +76,7 @@ namespace MOSS_Search_Admin
             this.btnUnsuspendSchedules.TabIndex = 7;
             this.btnUnsuspendSchedules.Text = "Unsuspend All Schedules";
             this.btnUnsuspendSchedules.UseVisualStyleBackColor = true;
-            this.btnUnsuspendSchedules.Click += new System.EventHandler(this.btnUnpause_Click);
+            this.btnUnsuspendSchedules.Click += new System.EventHandler(this.btnUnsuspendSchedules_Click);
             // 
             // btnSuspendSchedules
             // 
@@ -86,7 +86,7 @@ namespace MOSS_Search_Admin
             this.btnSuspendSchedules.TabIndex = 6;
             this.btnSuspendSchedules.Text = "Suspend All Schedules";
             this.btnSuspendSchedules.UseVisualStyleBackColor = true;
-            this.btnSuspendSchedules.Click += new System.EventHandler(this.btnPause_Click);
+            this.btnSuspendSchedules.Click += new System.EventHandler(this.btnSuspendSchedules_Click);
             // 
             // btnSchedule
             // 
@@ -296,7 +296,7 @@ namespace MOSS_Search_Admin
             this.Controls.Add(this.btnGetCS);
             this.Name = "frmMain";
             this.Text = "MOSS Search Admin";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             this.panel1.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
             this.panel2.ResumeLayout(false);

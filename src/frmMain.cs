@@ -17,7 +17,7 @@ namespace MOSS_Search_Admin
         }
 
         
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
 
         }
@@ -413,7 +413,7 @@ namespace MOSS_Search_Admin
         /// Restores every schedule that Suspend moved forward, across all content sources at the
         /// last loaded address.
         /// </summary>
-        private void btnUnpause_Click(object sender, EventArgs e)
+        private void btnUnsuspendSchedules_Click(object sender, EventArgs e)
         {
             try
             {
@@ -453,7 +453,7 @@ namespace MOSS_Search_Admin
         /// Moves the start year of every full and incremental schedule on every content source ten
         /// years ahead.
         /// </summary>
-        private void btnPause_Click(object sender, EventArgs e)
+        private void btnSuspendSchedules_Click(object sender, EventArgs e)
         {
             try
             {
