@@ -238,8 +238,6 @@ namespace MOSS_Search_Admin
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
-                Content content = new Content(mySc);
-
 
                 ContentSource contSource = sources[contentSourceName];
                 if (contSource.CrawlStatus == CrawlStatus.Idle)
@@ -273,8 +271,6 @@ namespace MOSS_Search_Admin
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
-                Content content = new Content(mySc);
-
 
                 ContentSource contSource = sources[contentSourceName];
                 if (contSource.CrawlStatus == CrawlStatus.Idle)
@@ -308,8 +304,6 @@ namespace MOSS_Search_Admin
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
-                Content content = new Content(mySc);
-
 
                 ContentSource contSource = sources[contentSourceName];
                 if (contSource.CrawlStatus == CrawlStatus.CrawlingIncremental || contSource.CrawlStatus == CrawlStatus.CrawlingFull)
@@ -344,8 +338,6 @@ namespace MOSS_Search_Admin
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
-                Content content = new Content(mySc);
-
 
                 ContentSource contSource = sources[contentSourceName];
                 if (contSource.CrawlStatus == CrawlStatus.Paused)
@@ -379,8 +371,6 @@ namespace MOSS_Search_Admin
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
-                Content content = new Content(mySc);
-
 
                 ContentSource contSource = sources[contentSourceName];
                 if (contSource.CrawlStatus == CrawlStatus.CrawlingFull || contSource.CrawlStatus == CrawlStatus.CrawlingIncremental || contSource.CrawlStatus == CrawlStatus.Paused)
@@ -424,8 +414,6 @@ namespace MOSS_Search_Admin
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
-                Content content = new Content(mySc);
-
 
                 // Both schedules of each source are adjusted before the single Update call, which
                 // writes the changes for that source.
@@ -445,7 +433,7 @@ namespace MOSS_Search_Admin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show("Error caught.\n============\n" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand); ;
+                MessageBox.Show("Error caught.\n============\n" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -465,8 +453,6 @@ namespace MOSS_Search_Admin
                 {
                     mySc = SearchContext.GetContext(siteCollection);
                 }
-                Content content = new Content(mySc);
-
 
                 // Update runs once per source, after both of its schedules have been moved. A
                 // failure partway leaves earlier sources suspended and later ones unchanged.
@@ -487,7 +473,7 @@ namespace MOSS_Search_Admin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show("Error caught.\n============\n" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand); ;
+                MessageBox.Show("Error caught.\n============\n" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
         /// <summary>
