@@ -74,7 +74,7 @@ namespace MOSS_Search_Admin
                 Domino.NotesDbDirectory dbDirectory = notesSession.GetDbDirectory(txtNotesServer.Text);
                 Console.WriteLine(dbDirectory.Name);
                 // Create a database list
-                int actualNotesDB = 1;
+                int notesDBCount = 1;
                 //first item
                 listNotesDB.Items.Add(dbDirectory.GetFirstDatabase(DB_TYPES.DATABASE).FilePath);
                 //loop from all remaining databases
@@ -82,11 +82,11 @@ namespace MOSS_Search_Admin
                 // GetNextDatabase returns null after the last database, which ends the loop.
                 while (tempNotesDatabase != null)
                 {
-                    actualNotesDB ++;
+                    notesDBCount ++;
                     listNotesDB.Items.Add(tempNotesDatabase.FilePath);
                     tempNotesDatabase = dbDirectory.GetNextDatabase();
                 }
-                listLogViewer.Items.Add("Notes Database list retrieved, total " + actualNotesDB.ToString() + " databases found.");
+                listLogViewer.Items.Add("Notes Database list retrieved, total " + notesDBCount.ToString() + " databases found.");
             }
             catch (Exception excep)
             {
@@ -128,11 +128,11 @@ namespace MOSS_Search_Admin
                     // One content source is created per selected database, named after its URI. If
                     // a later Create or Update throws, the sources already updated stay in place,
                     // and the log lists how far it got.
-                    LotusNotesContentSource sqlSource = (LotusNotesContentSource)contentSources.Create(
+                    LotusNotesContentSource notesSource = (LotusNotesContentSource)contentSources.Create(
                         typeof(LotusNotesContentSource), u.ToString());
-                    sqlSource.StartAddresses.Add(u);
-                    sqlSource.FollowDirectories = true;
-                    sqlSource.Update();
+                    notesSource.StartAddresses.Add(u);
+                    notesSource.FollowDirectories = true;
+                    notesSource.Update();
                     listLogViewer.Items.Add ("Lotus Notes Content Source " + u.ToString() + " created.");
                 }
 
@@ -265,11 +265,11 @@ namespace MOSS_Search_Admin
 
                 foreach (Uri u in listUri)
                 {
-                    LotusNotesContentSource sqlSource = (LotusNotesContentSource)contentSources.Create(
+                    LotusNotesContentSource notesSource = (LotusNotesContentSource)contentSources.Create(
                         typeof(LotusNotesContentSource), u.ToString());
-                    sqlSource.StartAddresses.Add(u);
-                    sqlSource.FollowDirectories = true;
-                    sqlSource.Update();
+                    notesSource.StartAddresses.Add(u);
+                    notesSource.FollowDirectories = true;
+                    notesSource.Update();
                     listLogViewer.Items.Add ("Lotus Quick Place Content Source " + u.ToString() + " created.");
                 }
 
@@ -381,16 +381,16 @@ namespace MOSS_Search_Admin
                 {
                     // Same as the custom branch, but as a LotusNotesContentSource without an
                     // edit-page Tag.
-                    LotusNotesContentSource sqlSource = (LotusNotesContentSource)contentSources.Create(
+                    LotusNotesContentSource notesSource = (LotusNotesContentSource)contentSources.Create(
                         typeof(LotusNotesContentSource), txtNotesSingleCSName.Text);
                     foreach (Uri u in listUri)
                     {
 
-                        sqlSource.StartAddresses.Add(u);
+                        notesSource.StartAddresses.Add(u);
                         listLogViewer.Items.Add("Notes Address  " + u.ToString() + " added.");
                     }
-                    sqlSource.FollowDirectories = true;
-                    sqlSource.Update();
+                    notesSource.FollowDirectories = true;
+                    notesSource.Update();
                     listLogViewer.Items.Add("Notes Single CS: " + txtNotesSingleCSName.Text + " added.");
                 }
             }
